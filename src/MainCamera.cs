@@ -1,0 +1,21 @@
+using UnityEngine;
+public partial class MainCamera : MonoBehaviour
+{
+    /// <summary>
+    /// LateUpdate runs after the ball's Update, so the camera uses this frame's position.
+    /// </summary>
+    void LateUpdate()
+    {
+        if (objectToFollow == null)
+        {
+            return;
+        }
+        var pos = objectToFollow.transform.position;
+        // Pinned at zero so the camera ignores sideways motion.
+        pos.x = 0;
+        pos.y += height;
+        pos.z += distance;
+        transform.position = pos;
+
+    }
+}
