@@ -2,6 +2,11 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 public partial class Ball : MonoBehaviour
 {
+    public float speed = 10;
+    public float horizontalSpeed = 0.1f;
+    Rigidbody rigidBody;
+    bool thrown;
+
     // Use this for initialization
     void Start()
     {

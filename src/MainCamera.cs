@@ -1,6 +1,10 @@
 using UnityEngine;
 public partial class MainCamera : MonoBehaviour
 {
+    public GameObject objectToFollow;
+    public float height = 2;
+    public float distance = -5;
+
     /// <summary>
     /// LateUpdate runs after the ball's Update, so the camera uses this frame's position.
     /// </summary>
