@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-public partial class Ball : MonoBehaviour
+public class Ball : MonoBehaviour
 {
     public float speed = 10;
     public float horizontalSpeed = 0.1f;

@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class MainCamera : MonoBehaviour
+public class MainCamera : MonoBehaviour
 {
     public GameObject objectToFollow;
     public float height = 2;
